@@ -18,7 +18,7 @@
 		account.SortPower = Request.QueryString["SortPower"];
 	if (Request.QueryString["Flag"] != null)
 		account.Flag = int.Parse(Request.QueryString["Flag"]);
-	string right = Request.QueryString["right"] == null ? "" : Request.QueryString["right"];
+	string right = Request.QueryString["right"] ?? "";
 	int sort = Request.QueryString["sort"] == null ? 0 : int.Parse(Request.QueryString["sort"]);
 	Response.Write("HavePower(" + right + ", " + sort + "): " + account.HavePower(right, sort) + "\n");
 	Response.Write("HavePower(" + right + "): " + account.HavePower(right) + "\n");
